@@ -8,9 +8,15 @@ using Xunit;
 
 namespace PAlritecYNMgrBase.Tests
 {
-    public class ConfigTests
+    public class ConfigTests : IDisposable
     {
         static readonly string ConfigFile = Path.Combine(Directory.GetCurrentDirectory(), "Config", "LoginConfig.txt");
+        readonly string shipped = File.ReadAllText(ConfigFile);
+
+        public void Dispose()
+        {
+            File.WriteAllText(ConfigFile, shipped);
+        }
 
         /// <summary>Runs call while a WinForms timer closes each message box it shows; gives how many it showed.</summary>
         static int MessageBoxes(Action call)
@@ -35,41 +41,25 @@ namespace PAlritecYNMgrBase.Tests
         [Fact]
         public void SavedUrlIsLoadedBack()
         {
-            string shipped = File.ReadAllText(ConfigFile);
-            try
-            {
-                string url = null;
-                Assert.Equal(0, MessageBoxes(() => url = StaticUtils.LoadConfig()));
-                Assert.Equal("http://localhost/", url);
-                Assert.Equal(1, MessageBoxes(() => StaticUtils.SaveConfig("http://localhost:8080/")));
-                Assert.Equal("http://localhost:8080/", StaticUtils.LoadConfig());
-            }
-            finally
-            {
-                File.WriteAllText(ConfigFile, shipped);
-            }
+            string url = null;
+            Assert.Equal(0, MessageBoxes(() => url = StaticUtils.LoadConfig()));
+            Assert.Equal("http://localhost/", url);
+            Assert.Equal(1, MessageBoxes(() => StaticUtils.SaveConfig("http://localhost:8080/")));
+            Assert.Equal("http://localhost:8080/", StaticUtils.LoadConfig());
         }
 
         [Fact]
         public void MissingOrBlankFileGivesEmptyAndAMessage()
         {
-            string shipped = File.ReadAllText(ConfigFile);
-            try
-            {
-                string url = null;
-                File.WriteAllText(ConfigFile, "\nhttp://localhost/\n");
-                Assert.Equal(1, MessageBoxes(() => url = StaticUtils.LoadConfig()));
-                Assert.Equal("", url);
+            string url = null;
+            File.WriteAllText(ConfigFile, "\nhttp://localhost/\n");
+            Assert.Equal(1, MessageBoxes(() => url = StaticUtils.LoadConfig()));
+            Assert.Equal("", url);
 
-                File.Delete(ConfigFile);
-                Assert.Equal(1, MessageBoxes(() => url = StaticUtils.LoadConfig()));
-                Assert.Equal("", url);
-                Assert.Equal(0, new FileInfo(ConfigFile).Length);
-            }
-            finally
-            {
-                File.WriteAllText(ConfigFile, shipped);
-            }
+            File.Delete(ConfigFile);
+            Assert.Equal(1, MessageBoxes(() => url = StaticUtils.LoadConfig()));
+            Assert.Equal("", url);
+            Assert.Equal(0, new FileInfo(ConfigFile).Length);
         }
     }
 }

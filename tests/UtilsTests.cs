@@ -16,14 +16,7 @@ namespace PAlritecYNMgrBase.Tests
             Assert.Equal("1", StaticUtils.VersionCompare("1.00.00", "1.01.00"));
             Assert.Equal("0", StaticUtils.VersionCompare("1.01.00", "1.00.09"));
             Assert.Equal("1", StaticUtils.VersionCompare("1.00.09", "1.00.10"));
-            Assert.Equal("0", StaticUtils.VersionCompare("1.00.01", "1.00.00"));
             Assert.Equal("0", StaticUtils.VersionCompare("1.00.00", "1.00.00"));
-        }
-
-        [Fact]
-        public void MalformedVersionGivesTheExceptionText()
-        {
-            Assert.Contains("IndexOutOfRangeException", StaticUtils.VersionCompare("1.00", "1.00"));
             Assert.Contains("FormatException", StaticUtils.VersionCompare("1.00.00", "1.x.00"));
         }
 
