@@ -33,22 +33,24 @@ namespace PAlritecYNMgrBase.Common
         {
             try
             {
-                Ping ping = new Ping();
-                PingOptions options = new PingOptions();
-                options.DontFragment = true;
-                string data = "";
-                // An empty payload sends a zero-byte echo request.
-                byte[] buffer = Encoding.UTF8.GetBytes(data);
-                int timeout = 120;
-                PingReply reply = ping.Send(strIpOrDName, timeout, buffer, options);
-                string result = reply.Status.ToString();
-                if (result == "Success")
+                using (Ping ping = new Ping())
                 {
-                    return true;
-                }
-                else
-                {
-                    return false;
+                    PingOptions options = new PingOptions();
+                    options.DontFragment = true;
+                    string data = "";
+                    // An empty payload sends a zero-byte echo request.
+                    byte[] buffer = Encoding.UTF8.GetBytes(data);
+                    int timeout = 120;
+                    PingReply reply = ping.Send(strIpOrDName, timeout, buffer, options);
+                    string result = reply.Status.ToString();
+                    if (result == "Success")
+                    {
+                        return true;
+                    }
+                    else
+                    {
+                        return false;
+                    }
                 }
 
 

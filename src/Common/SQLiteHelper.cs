@@ -24,12 +24,14 @@ namespace PAlritecYNMgrBase.Common
             // ISHIDE is 0 unless set.
             string sql = "CREATE TABLE [BM_SPFL] ([BM] varchar(19) NOT NULL UNIQUE, [HBBM] varchar(19) NOT NULL, [MC] varchar(200) NOT NULL, [SM] varchar(4000), [SLV] varchar(200), [ZZSTSGL] varchar(500),  [ZZSZCYJ] varchar(1000),  [ZZSTSNRDM] varchar(100),  [XFSGL] varchar(500),  [XFSZCYJ] varchar(1000), [XFSTSNRDM] varchar(100),[GJZ] varchar(2000),[HZX] varchar(1), [TJJBM] varchar(500), [HGJCKSPPM] TEXT,[BMB_BBH] varchar(20) NOT NULL, [BBH] varchar(20) NOT NULL,[KYZT] varchar(1),[QYSJ] varchar(8),[GDQJZSJ] varchar(8), [SJBM] varchar(19),[GXSJ] DATETIME,[WJ] INT, ISHIDE INT NOT NULL DEFAULT 0, SLVSELECT float(0), YHZC varchar(4), YHZCMC varchar(200), LSLVBS varchar(1),CONSTRAINT [sqlite_autoindex_BM_SPFL_1] PRIMARY KEY ([BM]));";
             // This opens its own connection, separate from the shared one.
-            SQLiteConnection dbConnection = new SQLiteConnection(connectionString);
-            dbConnection.Open();
-            SQLiteCommand cmd = new SQLiteCommand();
-            cmd.Connection = dbConnection;
-            cmd.CommandText = sql;
-            cmd.ExecuteNonQuery();
+            using (SQLiteConnection dbConnection = new SQLiteConnection(connectionString))
+            using (SQLiteCommand cmd = new SQLiteCommand())
+            {
+                dbConnection.Open();
+                cmd.Connection = dbConnection;
+                cmd.CommandText = sql;
+                cmd.ExecuteNonQuery();
+            }
 
         }
 
