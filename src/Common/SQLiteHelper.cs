@@ -86,11 +86,11 @@ namespace PAlritecYNMgrBase.Common
 
         public static object ExecuteScalar(string sql)
         {
-            SQLiteCommand cmdParams = new SQLiteCommand();
+            SQLiteCommand cmd = new SQLiteCommand();
             CheckConnect();
-            cmdParams.CommandText = sql;
-            cmdParams.Connection = connection;
-            object obj = cmdParams.ExecuteScalar();
+            cmd.CommandText = sql;
+            cmd.Connection = connection;
+            object obj = cmd.ExecuteScalar();
             // A SQL NULL and a query with no rows both come back as null, so callers cannot tell
             // them apart.
             if (object.Equals(obj, null) || object.Equals(obj, System.DBNull.Value)) { return null; }
@@ -105,12 +105,11 @@ namespace PAlritecYNMgrBase.Common
         /// </summary>
         public static SQLiteDataReader GetDataReader(string sql)
         {
-            SQLiteCommand cmdParams = new SQLiteCommand();
+            SQLiteCommand cmd = new SQLiteCommand();
             CheckConnect();
-            cmdParams.CommandText = sql;
-            cmdParams.Connection = connection;
-            SQLiteDataReader reader = cmdParams.ExecuteReader();
-            return reader;
+            cmd.CommandText = sql;
+            cmd.Connection = connection;
+            return cmd.ExecuteReader();
         }
 
         public static DataTable GetDataTable(string sql)
@@ -131,13 +130,12 @@ namespace PAlritecYNMgrBase.Common
         /// <returns></returns>  
         public static int ExecuteNonQuery(string sql)
         {
-            SQLiteCommand cmdParams = new SQLiteCommand();
+            SQLiteCommand cmd = new SQLiteCommand();
             CheckConnect();
-            cmdParams.Connection = connection;
-            cmdParams.CommandText = sql;
+            cmd.Connection = connection;
+            cmd.CommandText = sql;
             // Returns the number of rows changed. For statements such as CREATE this is 0.
-            int count = cmdParams.ExecuteNonQuery();
-            return count;
+            return cmd.ExecuteNonQuery();
         }
     }
 }
