@@ -73,26 +73,24 @@ namespace PAlritecYNMgrBase.Common
         public static string LoadConfig()
         {
             //获取程序启动路径
-            string currentDir = Directory.GetCurrentDirectory() + "/Config/LoginConfig.txt";
+            string configPath = Directory.GetCurrentDirectory() + "/Config/LoginConfig.txt";
             // The path is relative to the current directory, not the executable folder. The Config
             // folder must exist, or File.Create throws.
-            bool b = File.Exists(currentDir);
-            if (!b)
+            if (!File.Exists(configPath))
             {
                 // An empty file is created so the user has one to edit. The call still returns an
                 // empty string.
-                File.Create(currentDir).Close();
+                File.Create(configPath).Close();
                 MessageBox.Show("配置文件错误，请先修改！");
                 return "";
             }
             else
             {
-                StreamReader sr = new StreamReader(currentDir);
+                StreamReader sr = new StreamReader(configPath);
                 // Only the first line counts. A blank first line is handled like a missing file.
                 string result = sr.ReadLine();
                 sr.Close();
-                b = string.IsNullOrEmpty(result);
-                if (!b)
+                if (!string.IsNullOrEmpty(result))
                 {
                     return result;
                 }
@@ -112,10 +110,10 @@ namespace PAlritecYNMgrBase.Common
         {
             try
             {
-                string currentDir = Directory.GetCurrentDirectory() + "/Config/LoginConfig.txt";
+                string configPath = Directory.GetCurrentDirectory() + "/Config/LoginConfig.txt";
                 // FileMode.Create truncates the file, so it holds only url afterwards, on the path
                 // LoadConfig reads.
-                FileStream fs = new FileStream(currentDir, FileMode.Create);
+                FileStream fs = new FileStream(configPath, FileMode.Create);
                 StreamWriter sw = new StreamWriter(fs);
                 //开始写入
                 sw.Write(url);
@@ -142,7 +140,7 @@ namespace PAlritecYNMgrBase.Common
         /// </summary>
         /// <param name="origin_version">原版本号</param>
         /// <param name="new_version">新版本号</param>
-        /// <returns>false: 1</returns>
+        /// <returns>新版本号较高为"1"，否则为"0"，出错时为异常信息</returns>
         public static string VersionCompare(string origin_version,string new_version)
         {
             try
