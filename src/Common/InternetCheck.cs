@@ -21,8 +21,7 @@ namespace PAlritecYNMgrBase.Common
             int Description = 0;
             // Description is passed by value and stays 0, so only the returned bool carries a
             // result.
-            bool b = InternetGetConnectedState(Description, 0);
-            return b;
+            return InternetGetConnectedState(Description, 0);
         }
 
         /// <summary>
@@ -37,13 +36,11 @@ namespace PAlritecYNMgrBase.Common
                 {
                     PingOptions options = new PingOptions();
                     options.DontFragment = true;
-                    string data = "";
                     // An empty payload sends a zero-byte echo request.
-                    byte[] buffer = Encoding.UTF8.GetBytes(data);
+                    byte[] buffer = Encoding.UTF8.GetBytes("");
                     int timeout = 120;
                     PingReply reply = ping.Send(strIpOrDName, timeout, buffer, options);
-                    string result = reply.Status.ToString();
-                    if (result == "Success")
+                    if (reply.Status == IPStatus.Success)
                     {
                         return true;
                     }
