@@ -11,8 +11,8 @@ namespace PAlritecYNMgrBase.Common
         public static void WriteLogFile(string module, string input)
         {
             // Create does nothing when the folder already exists, so no check is needed before it.
-            DirectoryInfo dic = new DirectoryInfo(LogPath);
-            dic.Create();
+            DirectoryInfo logDir = new DirectoryInfo(LogPath);
+            logDir.Create();
             // One file per local calendar day, named by the yyyy-MM-dd date.
             string path = LogPath + StaticUtils.GetDateStr("yyyy-MM-dd") + ".txt";
             FileInfo fi = new FileInfo(path);
