@@ -31,10 +31,9 @@ namespace PAlritecYNMgrBase.Common
         private void DrawText()
         {
             string progressStr = Value + "%";//要输出的字符
-            SizeF stringSize = new SizeF();
             int charactersFitted = progressStr.Length;
             int linesFilled = 1;
-            stringSize = g.MeasureString(progressStr, Font, Size, StringFormat.GenericDefault, out charactersFitted, out linesFilled);
+            SizeF stringSize = g.MeasureString(progressStr, Font, Size, StringFormat.GenericDefault, out charactersFitted, out linesFilled);
             g.DrawString(progressStr, Font, Brushes.Black, (Width - stringSize.Width) / 2, (Height - stringSize.Height) / 2);
         }
 
